@@ -2,7 +2,8 @@
 # Starts PostgreSQL on this machine and (re)loads the BASR0151 database from schema.sql and data.sql.
 set -e
 cd "$(dirname "$0")"
-version=$(ls /etc/postgresql | sort -V | tail -1)
+version=$(ls /usr/lib/postgresql | sort -V | tail -1)
+[ -d "/etc/postgresql/$version/main" ] || pg_createcluster "$version" main
 if ! pg_lsclusters -h | grep -q "^$version main .* online"; then
     pg_ctlcluster "$version" main start
 fi

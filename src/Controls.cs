@@ -11,7 +11,7 @@ namespace torrelio
     /// </summary>
     public interface IGroupControl
     {
-        string GroupId { get; set; }
+        string GroupId { get; }
     }
 
     public class ControlUtil
@@ -48,23 +48,14 @@ namespace torrelio
                 case TextKinds.Year:
                     if (!Regex.IsMatch(value, "^[0-9]{4}$")) return false;
                     break;
-                case TextKinds.Month:
-                    if (!int.TryParse(value, out number) || number < 1 || number > 12) return false;
-                    break;
                 case TextKinds.Date:
                     if (!DateTime.TryParseExact(value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) return false;
                     break;
                 case TextKinds.Half:
-                case TextKinds.KanaHankakuOnly:
                     foreach (char c in value)
                     {
-                        if (!isHalf(c)) return false;
-                    }
-                    break;
-                case TextKinds.ZenkakuOnly:
-                    foreach (char c in value)
-                    {
-                        if (isHalf(c)) return false;
+                        // 半角: ASCII と半角カナ
+                        if (c >= 0x80 && (c < '\uFF61' || c > '\uFF9F')) return false;
                     }
                     break;
             }
@@ -73,11 +64,6 @@ namespace torrelio
                 if (!int.TryParse(value, out number) || number < box.MinValue || number > box.MaxValue) return false;
             }
             return true;
-        }
-
-        private static bool isHalf(char c)
-        {
-            return c < 0x80 || (c >= '\uFF61' && c <= '\uFF9F');
         }
     }
 

@@ -287,7 +287,7 @@ namespace torrelio
             {
                 return;
             }
-            using ((IDisposable)search)
+            using (search as IDisposable)
             {
                 if (!search.showSearch(thisForm))
                 {

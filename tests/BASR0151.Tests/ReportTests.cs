@@ -73,7 +73,7 @@ namespace torrelio.Tests
             Assert.Equal(new[] { "HMSVCOMN_03" }, Messages);
             Assert.Same(form.getControl("syori_ymd_fr"), form.ActiveControl);
 
-            // a month of 13 and a date that is no date fail checkNeed
+            // a month of 13, a date that is no date and a code that is no number fail checkNeed
             form.getControl("syori_ymd_fr").Text = yyyymmdd(thisMonth);
             form.getControl("taisyo_m").Text = "13";
             f2(form, false);
@@ -82,10 +82,14 @@ namespace torrelio.Tests
             form.getControl("syori_ymd_to").Text = "20260230";
             f2(form, false);
             Assert.Same(form.getControl("syori_ymd_to"), form.ActiveControl);
-            Assert.Equal(new[] { "HMSVCOMN_03", "HMSVCOMN_02", "HMSVCOMN_02" }, Messages);
+            form.getControl("syori_ymd_to").Text = yyyymmdd(thisMonth);
+            form.getControl("tok_cd_fr").Text = "10a";
+            f2(form, false);
+            Assert.Same(form.getControl("tok_cd_fr"), form.ActiveControl);
+            form.getControl("tok_cd_fr").Text = "";
+            Assert.Equal(new[] { "HMSVCOMN_03", "HMSVCOMN_02", "HMSVCOMN_02", "HMSVCOMN_02" }, Messages);
 
             // a bad value in a hidden box is not checked: the office range of report 4
-            form.getControl("syori_ymd_to").Text = yyyymmdd(thisMonth);
             form.getControl("eig_cd_fr").Text = "x";
             form.getControl("taisyo_y").Text = "";
             f2(form, false);
