@@ -31,13 +31,12 @@ namespace torrelio
             new ReportPreview(title, page(title, rows)).Show();
         }
 
-        /// <summary>Writes the page into folder as &lt;prt&gt;_&lt;time&gt;.txt and returns its path.</summary>
-        public static string print(string prt, string title, DataTable rows, string folder)
+        /// <summary>Writes the page into folder as &lt;prt&gt;_&lt;time&gt;.txt.</summary>
+        public static void print(string prt, string title, DataTable rows, string folder)
         {
             Directory.CreateDirectory(folder);
             string path = Path.Combine(folder, prt + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt");
             File.WriteAllText(path, page(title, rows), Encoding.UTF8);
-            return path;
         }
     }
 

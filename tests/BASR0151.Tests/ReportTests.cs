@@ -75,18 +75,13 @@ namespace torrelio.Tests
 
             // a month of 13, a date that is no date and a code that is no number fail checkNeed
             form.getControl("syori_ymd_fr").Text = yyyymmdd(thisMonth);
-            form.getControl("taisyo_m").Text = "13";
-            f2(form, false);
-            Assert.Same(form.getControl("taisyo_m"), form.ActiveControl);
-            form.getControl("taisyo_m").Text = "12";
-            form.getControl("syori_ymd_to").Text = "20260230";
-            f2(form, false);
-            Assert.Same(form.getControl("syori_ymd_to"), form.ActiveControl);
-            form.getControl("syori_ymd_to").Text = yyyymmdd(thisMonth);
-            form.getControl("tok_cd_fr").Text = "10a";
-            f2(form, false);
-            Assert.Same(form.getControl("tok_cd_fr"), form.ActiveControl);
-            form.getControl("tok_cd_fr").Text = "";
+            foreach (var input in new[] { ("taisyo_m", "13", "12"), ("syori_ymd_to", "20260230", yyyymmdd(thisMonth)), ("tok_cd_fr", "10a", "") })
+            {
+                form.getControl(input.Item1).Text = input.Item2;
+                f2(form, false);
+                Assert.Same(form.getControl(input.Item1), form.ActiveControl);
+                form.getControl(input.Item1).Text = input.Item3;
+            }
             Assert.Equal(new[] { "HMSVCOMN_03", "HMSVCOMN_02", "HMSVCOMN_02", "HMSVCOMN_02" }, Messages);
 
             // a bad value in a hidden box is not checked: the office range of report 4
