@@ -15,7 +15,9 @@ insert into cmb_mes_class (kbn, cd, nm, koumoku1, koumoku2, koumoku4, koumoku6, 
     ('50', '1', '得意先別売上一覧', 'BASR0401', null, '0', null, null, null, null),
     ('50', '2', '商品分類別売上', 'BASR0472', null, '5', '0101', null, null, null),
     ('50', '3', '得意先別３年売上推移', 'BASR0480', null, '12', null, null, null, '3years_uri'),
-    ('50', '4', '売上年月報告書・得意先別売上', 'BASR0410', 'BASR0401', '9', null, '1', 'eig_cd', null);
+    ('50', '4', '売上年月報告書・得意先別売上', 'BASR0410', 'BASR0401', '9', null, '1', 'eig_cd', null),
+    ('50', '5', 'ブランド別売上', 'BASR0472', null, '20', null, null, null, null),
+    ('50', '6', '営業所別売上一覧', 'BASR0415', null, '13', null, null, null, null);
 
 -- 部門(55)、得意先分類(35)、仕入先分類(45)、大品目区分(14)、小品目区分(05)、ブランド(06)、色(53)、営業所(79)
 insert into cmb_mes_class (kbn, cd, nm, oya_cd) values
@@ -50,10 +52,10 @@ insert into m_siire (cd, nm, sir_cat_cd) values
     ('2001', '北海食品', '1'),
     ('2002', '海外雑貨', '2');
 
-insert into m_hinmoku (cd, nm, dcat_cd, cat_cd, sir_cd) values
-    ('3001', 'チョコレート', '01', '0101', '2001'),
-    ('3002', '緑茶', '01', '0102', '2001'),
-    ('3003', 'ノート', '02', '0201', '2002');
+insert into m_hinmoku (cd, nm, dcat_cd, cat_cd, sir_cd, brand_cd, color_cd) values
+    ('3001', 'チョコレート', '01', '0101', '2001', '1', '1'),
+    ('3002', '緑茶', '01', '0102', '2001', '2', '2'),
+    ('3003', 'ノート', '02', '0201', '2002', '1', '2');
 
 insert into t_uriage (uri_no, gyo_no, uri_ymd, tok_cd, tan_cd, bum_cd, eig_cd, hin_cd, suryo, kingaku)
 select uri_no, gyo_no, to_char(date_trunc('month', current_date) + months * interval '1 month' + (day - 1) * interval '1 day', 'YYYYMMDD'),

@@ -36,13 +36,15 @@ create table m_siire (
     sir_cat_cd varchar(20)
 );
 
--- 品目(dcat_cd 大品目区分 14, cat_cd 小品目区分 05, sir_cd 仕入先)
+-- 品目(dcat_cd 大品目区分 14, cat_cd 小品目区分 05, sir_cd 仕入先, brand_cd ブランド 06, color_cd 色 53)
 create table m_hinmoku (
     cd varchar(10) primary key,
     nm varchar(100) not null,
     dcat_cd varchar(20),
     cat_cd varchar(20),
-    sir_cd varchar(10)
+    sir_cd varchar(10),
+    brand_cd varchar(20),
+    color_cd varchar(20)
 );
 
 -- 売上明細(uri_ymd は yyyyMMdd, bum_cd 部門 55, eig_cd 営業所 79)

@@ -288,6 +288,8 @@ namespace torrelio
         {
             base.OnClick(e);
             string kbn = this.CodeKbn != "" ? this.CodeKbn : this.LinkObject.CodeKbn;
+            // 先に欄に入るので、選ばれたコードは欄を出る時に変更として扱われる。
+            this.LinkObject.Select();
             using (CodeListForm list = new CodeListForm("コード選択", CodeUtil.getList(kbn, this.LinkObject.parentValue())))
             {
                 if (list.ShowDialog(this.FindForm()) == DialogResult.OK)
@@ -297,7 +299,6 @@ namespace torrelio
                     {
                         this.LinkObject.NameObject.Value = list.ResultName;
                     }
-                    this.LinkObject.Select();
                 }
             }
         }
@@ -319,7 +320,7 @@ namespace torrelio
             {
                 date = DateTime.Today;
             }
-            using (CalendarForm calendar = new CalendarForm(date))
+            using (CalendarForm calendar = new CalendarForm(date, this.LinkControl.Font))
             {
                 if (calendar.ShowDialog(this.FindForm()) == DialogResult.OK)
                 {
@@ -350,9 +351,11 @@ namespace torrelio
         internal MonthCalendar calendar = new MonthCalendar();
         internal Button ok = new Button();
 
-        public CalendarForm(DateTime date)
+        /// <summary>font は日付を入れる欄のフォント。Mono では既定の小さなフォントだと日が描かれない。</summary>
+        public CalendarForm(DateTime date, System.Drawing.Font font)
         {
             this.Text = "日付選択";
+            this.calendar.Font = font;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
             this.calendar.MaxSelectionCount = 1;

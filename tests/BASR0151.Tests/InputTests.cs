@@ -58,6 +58,10 @@ namespace torrelio.Tests
             Assert.Equal(new[] { "0201" }, shown);
             Assert.Equal("0201", value(form, "cat_cd_fr"));
             Assert.Equal("文具", value(form, "cat_nm_fr"));
+            // leaving the box copies the chosen start into the end, as typing does
+            form.getControl("han_name").Select();
+            Application.DoEvents();
+            Assert.Equal("0201", value(form, "cat_cd_to"));
 
             // pcmb-8010 off: every minor category
             setting("pcmb-8010", "0");
@@ -73,9 +77,12 @@ namespace torrelio.Tests
         public void CalendarPutsTheDateAsYyyymmdd()
         {
             BASR0151 form = open();
-            whenShown<CalendarForm>(popup => { popup.calendar.SetDate(new DateTime(2025, 3, 9)); popup.ok.PerformClick(); });
+            System.Drawing.Font font = null;
+            whenShown<CalendarForm>(popup => { font = popup.calendar.Font; popup.calendar.SetDate(new DateTime(2025, 3, 9)); popup.ok.PerformClick(); });
             control<CalendarButton>(form, "calendarButton2").PerformClick();
             Assert.Equal("20250309", value(form, "syori_ymd_fr"));
+            // the box's font, at which Mono draws the days
+            Assert.Equal(form.getControl("syori_ymd_fr").Font, font);
         }
 
         [Fact]

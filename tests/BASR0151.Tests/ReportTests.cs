@@ -135,6 +135,26 @@ namespace torrelio.Tests
         }
 
         [Fact]
+        public void BrandRangeLimitsTheProductsAndTheOutputDateIsPrinted()
+        {
+            BASR0151 form = open();
+            chooseReport(form, "5");
+            type(form, "brand_cd_fr", "1");
+            type(form, "brand_cd_to", "1");
+            f2(form, false);
+            string page = Assert.Single(printed());
+            Assert.Contains("0101\t菓子\t3001\tチョコレート\t10\t5000", page);
+            Assert.Contains("0201\t文具\t3003\tノート\t5\t1500", page);
+            Assert.DoesNotContain("緑茶", page);
+
+            System.IO.Directory.Delete(Output, true);
+            chooseReport(form, "6");
+            type(form, "output_ymd", "20250309");
+            f2(form, false);
+            Assert.Contains("20250309\t001\t本社営業所\t1001\t東京商事\t15\t6500", Assert.Single(printed()));
+        }
+
+        [Fact]
         public void TheLoginOfficeLimitsTheSalesWhenOfficesAreOn()
         {
             setting("meig-r0150", "1");
