@@ -850,9 +850,7 @@ namespace torrelio
                         this.setFieldVisible("sort_panel", false);
                         this.setFieldVisible("zero_panel", false);
                         this.setFieldVisible("zan_panel", false);
-                        // This hides the shime_dd group again, after it was shown a few lines
-                        // above, so the later call is the one that takes effect.
-                        this.setGroupVisible("shime_dd", false);
+                        this.setGroupVisible("shime_dd", true);
                         this.setGroupVisible("eig_cd", false);
                         this.setGroupVisible("output_ymd", false);
                         this.setGroupVisible("brand", false);

@@ -86,6 +86,19 @@ namespace torrelio.Tests
             chooseReport(form, "1");
             Assert.False(visible(form, "eig_cd_fr"));
             Assert.True(visible(form, "sort_panel"));
+
+            // koumoku4 16, the cut-off list: its closing day stays shown
+            execute("insert into cmb_mes_class (kbn, cd, nm, koumoku1, koumoku4) values ('50', '8', '締切分一覧', 'BASR0401', '16')");
+            try
+            {
+                form = open();
+                chooseReport(form, "8");
+                Assert.True(visible(form, "shime_dd"));
+            }
+            finally
+            {
+                execute("delete from cmb_mes_class where kbn = '50' and cd = '8'");
+            }
         }
 
         [Fact]
