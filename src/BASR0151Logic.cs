@@ -423,21 +423,21 @@ namespace torrelio
                 selectScript("h_select");
 
                 // 上下切り替え動的制御
-                ((BaseLabel)thisForm.getControl("baseLabel8")).Top = 220;
-                ((BaseTextBox)thisForm.getControl("dcat_cd_fr")).Top = 217;
-                ((CodeListButton)thisForm.getControl("codeListButton4")).Top = 216;
-                ((BaseTextBox)thisForm.getControl("dcat_nm_fr")).Top = 217;
-                ((BaseTextBox)thisForm.getControl("cat_cd_fr")).Top = 217;
-                ((CodeListButton)thisForm.getControl("codeListButton2")).Top = 216;
-                ((BaseTextBox)thisForm.getControl("cat_nm_fr")).Top = 217;
+                thisForm.getControl("baseLabel8").Top = 220;
+                thisForm.getControl("dcat_cd_fr").Top = 217;
+                thisForm.getControl("codeListButton4").Top = 216;
+                thisForm.getControl("dcat_nm_fr").Top = 217;
+                thisForm.getControl("cat_cd_fr").Top = 217;
+                thisForm.getControl("codeListButton2").Top = 216;
+                thisForm.getControl("cat_nm_fr").Top = 217;
 
-                ((BaseLabel)thisForm.getControl("baseLabel10")).Top = 244;
-                ((BaseTextBox)thisForm.getControl("dcat_cd_to")).Top = 241;
-                ((CodeListButton)thisForm.getControl("codeListButton5")).Top = 240;
-                ((BaseTextBox)thisForm.getControl("dcat_nm_to")).Top = 241;
-                ((BaseTextBox)thisForm.getControl("cat_cd_to")).Top = 241;
-                ((CodeListButton)thisForm.getControl("codeListButton6")).Top = 240;
-                ((BaseTextBox)thisForm.getControl("cat_nm_to")).Top = 241;
+                thisForm.getControl("baseLabel10").Top = 244;
+                thisForm.getControl("dcat_cd_to").Top = 241;
+                thisForm.getControl("codeListButton5").Top = 240;
+                thisForm.getControl("dcat_nm_to").Top = 241;
+                thisForm.getControl("cat_cd_to").Top = 241;
+                thisForm.getControl("codeListButton6").Top = 240;
+                thisForm.getControl("cat_nm_to").Top = 241;
 
                 //区分の初期化
                 setFieldString("cat_cd_fr", "");
@@ -588,21 +588,21 @@ namespace torrelio
                         }
 
                         // 上下切り替え動的制御
-                        ((BaseLabel)thisForm.getControl("baseLabel8")).Top = 269;
-                        ((BaseTextBox)thisForm.getControl("dcat_cd_fr")).Top = 266;
-                        ((CodeListButton)thisForm.getControl("codeListButton4")).Top = 265;
-                        ((BaseTextBox)thisForm.getControl("dcat_nm_fr")).Top = 266;
-                        ((BaseTextBox)thisForm.getControl("cat_cd_fr")).Top = 266;
-                        ((CodeListButton)thisForm.getControl("codeListButton2")).Top = 265;
-                        ((BaseTextBox)thisForm.getControl("cat_nm_fr")).Top = 265;
+                        thisForm.getControl("baseLabel8").Top = 269;
+                        thisForm.getControl("dcat_cd_fr").Top = 266;
+                        thisForm.getControl("codeListButton4").Top = 265;
+                        thisForm.getControl("dcat_nm_fr").Top = 266;
+                        thisForm.getControl("cat_cd_fr").Top = 266;
+                        thisForm.getControl("codeListButton2").Top = 265;
+                        thisForm.getControl("cat_nm_fr").Top = 265;
 
-                        ((BaseLabel)thisForm.getControl("baseLabel10")).Top = 294;
-                        ((BaseTextBox)thisForm.getControl("dcat_cd_to")).Top = 291;
-                        ((CodeListButton)thisForm.getControl("codeListButton5")).Top = 290;
-                        ((BaseTextBox)thisForm.getControl("dcat_nm_to")).Top = 291;
-                        ((BaseTextBox)thisForm.getControl("cat_cd_to")).Top = 291;
-                        ((CodeListButton)thisForm.getControl("codeListButton6")).Top = 290;
-                        ((BaseTextBox)thisForm.getControl("cat_nm_to")).Top = 291;
+                        thisForm.getControl("baseLabel10").Top = 294;
+                        thisForm.getControl("dcat_cd_to").Top = 291;
+                        thisForm.getControl("codeListButton5").Top = 290;
+                        thisForm.getControl("dcat_nm_to").Top = 291;
+                        thisForm.getControl("cat_cd_to").Top = 291;
+                        thisForm.getControl("codeListButton6").Top = 290;
+                        thisForm.getControl("cat_nm_to").Top = 291;
 
                         break;
 
@@ -629,21 +629,21 @@ namespace torrelio
                         this.setGroupVisible("color", false);
 
                         // 上下切り替え動的制御
-                        ((BaseLabel)thisForm.getControl("baseLabel8")).Top = 269;
-                        ((BaseTextBox)thisForm.getControl("dcat_cd_fr")).Top = 266;
-                        ((CodeListButton)thisForm.getControl("codeListButton4")).Top = 265;
-                        ((BaseTextBox)thisForm.getControl("dcat_nm_fr")).Top = 266;
-                        ((BaseTextBox)thisForm.getControl("cat_cd_fr")).Top = 266;
-                        ((CodeListButton)thisForm.getControl("codeListButton2")).Top = 265;
-                        ((BaseTextBox)thisForm.getControl("cat_nm_fr")).Top = 265;
+                        thisForm.getControl("baseLabel8").Top = 269;
+                        thisForm.getControl("dcat_cd_fr").Top = 266;
+                        thisForm.getControl("codeListButton4").Top = 265;
+                        thisForm.getControl("dcat_nm_fr").Top = 266;
+                        thisForm.getControl("cat_cd_fr").Top = 266;
+                        thisForm.getControl("codeListButton2").Top = 265;
+                        thisForm.getControl("cat_nm_fr").Top = 265;
 
-                        ((BaseLabel)thisForm.getControl("baseLabel10")).Top = 294;
-                        ((BaseTextBox)thisForm.getControl("dcat_cd_to")).Top = 291;
-                        ((CodeListButton)thisForm.getControl("codeListButton5")).Top = 290;
-                        ((BaseTextBox)thisForm.getControl("dcat_nm_to")).Top = 291;
-                        ((BaseTextBox)thisForm.getControl("cat_cd_to")).Top = 291;
-                        ((CodeListButton)thisForm.getControl("codeListButton6")).Top = 290;
-                        ((BaseTextBox)thisForm.getControl("cat_nm_to")).Top = 291;
+                        thisForm.getControl("baseLabel10").Top = 294;
+                        thisForm.getControl("dcat_cd_to").Top = 291;
+                        thisForm.getControl("codeListButton5").Top = 290;
+                        thisForm.getControl("dcat_nm_to").Top = 291;
+                        thisForm.getControl("cat_cd_to").Top = 291;
+                        thisForm.getControl("codeListButton6").Top = 290;
+                        thisForm.getControl("cat_nm_to").Top = 291;
                         break;
 
                     case "7":           // ⑧運転者別経費円
