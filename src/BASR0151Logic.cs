@@ -69,8 +69,7 @@ namespace torrelio
             // デフォルト値設定
 
             // PGによってデフォルト項目は異なるのであえて切り替えている
-            string date = "";
-            date = this.getNowDate();
+            string date = this.getNowDate();
 
             this.setFieldString("taisyo_y", LeftB(date, 4));
             this.setFieldString("shime_dd", "");
@@ -184,8 +183,7 @@ namespace torrelio
                 }
 
                 //対象年月なし
-                string syori_ym = "";
-                syori_ym += getFieldString("syori_ymd_fr");
+                string syori_ym = getFieldString("syori_ymd_fr");
                 if (string.IsNullOrEmpty(syori_ym))
                 {
                     MessageUtil.showMessage("HMSVCOMN_03", new string[] { "対象年月" });
@@ -333,7 +331,7 @@ namespace torrelio
                     // Builds the key from the loop counter, giving "koumoku1" up to "koumoku4".
                     // These keys must match the column names in the class master row read into
                     // classObj.
-                    prt = base.getNullString(classObj["koumoku" + base.getNullString(i)]);
+                    prt = base.getNullString(classObj["koumoku" + i]);
                     if (!String.IsNullOrEmpty(prt))
                     {
                         if (!ReportCaller.outputReport(prt, isPreview, paramList, false))
@@ -580,9 +578,6 @@ namespace torrelio
                         // koumoku6, so the range covers that one category.
                         if ("BASR0472".Equals(this.getSessionString("koumoku1")))
                         {
-                            string prtId = this.getSessionString("koumoku1");
-                            string htel = this.getSessionString("koumoku6");
-
                             this.setFieldString("cat_cd_fr", this.getSessionString("koumoku6"));
                             this.setFieldString("cat_cd_to", this.getSessionString("koumoku6"));
                         }
