@@ -289,8 +289,8 @@ namespace torrelio
                 // "3years_uri" triggers the update below, and its filters are first placed in the
                 // session. Note that the department value goes under the key "bu_cd", not
                 // "bum_cd".
-                string chk50 = DbUtil.getDbString(classObj["koumoku12"]); //分岐コントロール
-                if ("3years_uri".Equals(chk50))
+                string branchControl = DbUtil.getDbString(classObj["koumoku12"]); //分岐コントロール
+                if ("3years_uri".Equals(branchControl))
                 {
                     // フィールド引数不足対応     
                     setSessionLocalString("taisyo_y", getFieldString("taisyo_y"));
